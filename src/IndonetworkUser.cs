@@ -1,0 +1,9 @@
+using Serenity.ComponentModel;
+
+namespace Obsalin
+{
+    public class IndonetworkUser
+    {
+        public IndonetworkUserData data { get; set; }
+    }
+}
