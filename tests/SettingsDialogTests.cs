@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,21 +62,35 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkWithALetterInAnIntervalLogsTheStepAndKeepsTheRest()
+        public void OkWithALetterInAnIntervalSavesNothingAndSaysSo()
         {
             var console = Console.Out;
             var output = new StringWriter();
+            var told = "";
+            // The error box is modal: read and close it from a timer that runs in its loop.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmLinmyanmarpropertyComSetting)).ToList())
+                {
+                    told = box.Text;
+                    box.Close();
+                }
+            };
             using (var form = Open())
             {
+                Find(form, "Username").Text = "bob";
                 Find(form, "IntervalListMin").Text = "7";
                 Find(form, "IntervalListMax").Text = "x";
-                Find(form, "IntervalDetailMax").Text = "8";
                 Console.SetOut(output);
+                timer.Start();
                 try { Click(form, "btnOK"); }
-                finally { Console.SetOut(console); }
+                finally { Console.SetOut(console); timer.Dispose(); }
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
             Assert.Contains("btnOK_Click ERROR! No=3", output.ToString());
-            Assert.Equal((7, 5, 5), (session.Cfg.IntervalListMin, session.Cfg.IntervalListMax, session.Cfg.IntervalDetailMax));
+            Assert.Equal("Options", told);
+            Assert.Equal(("", 1, 5), (session.Cfg.Username, session.Cfg.IntervalListMin, session.Cfg.IntervalListMax));
         }
 
         [Fact]
