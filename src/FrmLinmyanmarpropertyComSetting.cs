@@ -50,7 +50,6 @@ namespace Obsalin
 
         public FrmLinmyanmarpropertyComSetting(AppSession session)
         {
-            components = null;
             InitializeComponent();
 
             Session = session;
